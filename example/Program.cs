@@ -15,7 +15,7 @@ foreach (GameObject o in new[] { camera, monster, canvas }) o.SendMessage("Start
 textInput.inputField.text = args[0];
 textInput.PrintNewValue();
 readImage.ChangeSprite();
-Console.WriteLine($"Sprite: {renderer.sprite.rect.width}x{renderer.sprite.rect.height}");
+Console.WriteLine($"Sprite: {renderer.sprite?.rect.width}x{renderer.sprite?.rect.height}");
 
 Input.axes["Mouse ScrollWheel"] = float.Parse(args[1]);
 Input.mouseButtonDown[2] = Input.mouseButton[2] = true;

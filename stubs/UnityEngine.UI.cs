@@ -1,4 +1,4 @@
-// Stand-in for Unity's UI: only the members that src/Assets calls.
+// Stand-in for Unity's UI.
 namespace UnityEngine.UI;
 
 public class Image { }

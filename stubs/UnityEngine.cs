@@ -1,4 +1,4 @@
-// Stand-in for the Unity engine: only the members that src/Assets and example/ call.
+// Stand-in for the Unity engine.
 using System.Reflection;
 using StbImageSharp;
 
@@ -57,7 +57,6 @@ public class Camera : Component
     }
 }
 
-// The host sets these fields each frame.
 public static class Input
 {
     public static Dictionary<string, float> axes = new();

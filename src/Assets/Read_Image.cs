@@ -10,8 +10,9 @@ public class Read_Image : MonoBehaviour
 
     private byte[] readImg(string path)
     {
-        while (!File.Exists(path))
+        if (!File.Exists(path))
         {
+            return null;
         }
 
         FileInfo selectedFile = new FileInfo(path);
@@ -35,6 +36,10 @@ public class Read_Image : MonoBehaviour
     public void ChangeSprite()
     {
         byte[] readIn = readImg("creature.jpeg");
+        if (readIn == null)
+        {
+            return;
+        }
 
         Texture2D SpriteTexture = new Texture2D(2, 2);
         ImageConversion.LoadImage(SpriteTexture, readIn);
