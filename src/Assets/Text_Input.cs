@@ -23,6 +23,6 @@ public class Text_Input : MonoBehaviour
         string textValue = inputField.text;
         Debug.Log("Hello: " + textValue);
 
-        System.IO.File.WriteAllText("unity_text.txt", textValue);
+        File.WriteAllText("unity_text.txt", textValue);
     }
 }
