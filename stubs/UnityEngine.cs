@@ -48,7 +48,7 @@ public class Camera : Component
     public bool orthographic;
     public float orthographicSize = 5, fieldOfView = 60;
 
-    // Orthographic, on a screen of 800 by 600 pixels.
+    // Orthographic, on an 800x600 screen.
     public Vector3 ScreenToWorldPoint(Vector3 p)
     {
         float unitsPerPixel = 2 * orthographicSize / 600;

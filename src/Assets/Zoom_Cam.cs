@@ -35,11 +35,11 @@ public class Zoom_Cam : MonoBehaviour
         }
         else if (Input.GetMouseButton(2))
         {
-            Vector3 temp = new Vector3(Input.mousePosition.x, Input.mousePosition.y, dist);
-            temp = Camera.main.ScreenToWorldPoint(temp);
-            temp.z = transform.position.z;
+            Vector3 mouseNow = new Vector3(Input.mousePosition.x, Input.mousePosition.y, dist);
+            mouseNow = Camera.main.ScreenToWorldPoint(mouseNow);
+            mouseNow.z = transform.position.z;
 
-            transform.position = transform.position - (temp - MouseStart);
+            transform.position = transform.position - (mouseNow - MouseStart);
         }
 
 
